@@ -1,0 +1,102 @@
+#pragma warning disable CS0618
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+namespace Nornelia.MoneyErp.RestApi.ClientV2.V20.Centre {
+    /// <summary>
+    /// Response of the centre create request with the new ids
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class CentrePostResponse : IAdditionalDataHolder, IParsable
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Nornelia.MoneyErp.RestApi.ClientV2.V20.Centre.CentrePostResponse"/> and sets the default values.
+        /// </summary>
+        public CentrePostResponse()
+        {
+            // Never null after construction, so unknown JSON properties can be stored while
+            // parsing and written back by Serialize without a check.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Nornelia.MoneyErp.RestApi.ClientV2.V20.Centre.CentrePostResponse"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Nornelia.MoneyErp.RestApi.ClientV2.V20.Centre.CentrePostResponse CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            // Only the null check happens here. No discriminator is read, so any payload for this
+            // call yields a CentrePostResponse that is filled field by field afterwards.
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new global::Nornelia.MoneyErp.RestApi.ClientV2.V20.Centre.CentrePostResponse();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            // Data is read as primitive Guid? values, not as objects. Each element may be null,
+            // and the list itself stays null when the payload has no Data array. The other keys
+            // match CentreGetResponse, so status, message and counts parse the same way for a
+            // create call.
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                { "Data", n => { Data = n.GetCollectionOfPrimitiveValues<Guid?>()?.AsList(); } },
+                { "Message", n => { Message = n.GetStringValue(); } },
+                { "PageCount", n => { PageCount = n.GetIntValue(); } },
+                { "RowCount", n => { RowCount = n.GetIntValue(); } },
+                { "StackTrace", n => { StackTrace = n.GetStringValue(); } },
+                { "Status", n => { Status = n.GetIntValue(); } },
+            };
+        }
+#nullable enable
+        /// <summary>
+        /// The Data property
+        /// </summary>
+        public List<Guid?>? Data { get; set; }
+#nullable restore
+        /// <summary>
+        /// The Message property
+        /// </summary>
+        public string? Message { get; set; }
+        /// <summary>
+        /// The PageCount property
+        /// </summary>
+        public int? PageCount { get; set; }
+        /// <summary>
+        /// The RowCount property
+        /// </summary>
+        public int? RowCount { get; set; }
+        /// <summary>
+        /// The StackTrace property
+        /// </summary>
+        public string? StackTrace { get; set; }
+        /// <summary>
+        /// The Status property
+        /// </summary>
+        public int? Status { get; set; }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            // Data is written back as a primitive collection, the same shape it is read in.
+            // AdditionalData comes last, after the described fields.
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            writer.WriteCollectionOfPrimitiveValues<Guid?>("Data", Data);
+            writer.WriteStringValue("Message", Message);
+            writer.WriteIntValue("PageCount", PageCount);
+            writer.WriteIntValue("RowCount", RowCount);
+            writer.WriteStringValue("StackTrace", StackTrace);
+            writer.WriteIntValue("Status", Status);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS0618
