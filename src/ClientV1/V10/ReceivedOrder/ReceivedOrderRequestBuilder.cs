@@ -138,7 +138,7 @@ namespace Nornelia.MoneyErp.RestApi.ClientV1.V10.ReceivedOrder
             requestInfo.Configure(requestConfiguration);
             requestInfo.Headers.TryAdd("Accept", "application/json");
             // The list is written as one JSON array body with content type application/json.
-            requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body, default);
+            requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body);
             return requestInfo;
         }
         /// <summary>
@@ -155,7 +155,7 @@ namespace Nornelia.MoneyErp.RestApi.ClientV1.V10.ReceivedOrder
             var requestInfo = new RequestInformation(Method.PUT, UrlTemplate, PathParameters);
             requestInfo.Configure(requestConfiguration);
             requestInfo.Headers.TryAdd("Accept", "application/json");
-            requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body, default);
+            requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body);
             return requestInfo;
         }
         /// <summary>

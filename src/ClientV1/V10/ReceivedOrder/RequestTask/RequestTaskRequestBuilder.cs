@@ -78,7 +78,7 @@ namespace Nornelia.MoneyErp.RestApi.ClientV1.V10.ReceivedOrder.RequestTask
             requestInfo.Configure(requestConfiguration);
             // Added after Configure. TryAdd keeps any Accept value the caller already set.
             requestInfo.Headers.TryAdd("Accept", "application/json");
-            requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body, default);
+            requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body);
             return requestInfo;
         }
         /// <summary>

@@ -2,7 +2,6 @@
 using Nornelia.MoneyErp.RestApi.ClientV2.Models;
 using Nornelia.MoneyErp.RestApi.ClientV2.Models.ApiCore.DTO;
 using Nornelia.MoneyErp.RestApi.ClientV2.Models.ApiCore.Services.Company;
-using Nornelia.MoneyErp.RestApi.ClientV2.Models.Shared.Entity;
 using Nornelia.MoneyErp.RestApi.ClientV2.Models.Shared.Enums;
 using Nornelia.MoneyErp.RestApi.ClientV2.V20.Company.Item.Item;
 using Nornelia.MoneyErp.RestApi.ClientV2.V20.Company.Item.UpdateCompany;

@@ -1,5 +1,4 @@
 #pragma warning disable CS0618
-using Nornelia.MoneyErp.RestApi.ClientV1.Models.ApiCore.Data;
 using Microsoft.Kiota.Abstractions.Extensions;
 using Microsoft.Kiota.Abstractions.Serialization;
 using System;

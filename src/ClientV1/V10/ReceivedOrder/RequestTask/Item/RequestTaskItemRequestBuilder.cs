@@ -65,7 +65,7 @@ namespace Nornelia.MoneyErp.RestApi.ClientV1.V10.ReceivedOrder.RequestTask.Item
             requestInfo.Configure(requestConfiguration);
             // The ResultTaskData body is sent as JSON, although the response is read as raw file
             // data.
-            requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body, default);
+            requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body);
             return requestInfo;
         }
         /// <summary>

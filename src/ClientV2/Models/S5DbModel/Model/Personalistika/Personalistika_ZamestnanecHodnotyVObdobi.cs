@@ -1,5 +1,4 @@
 using Nornelia.MoneyErp.RestApi.ClientV2.Models.S5DbModel.Model.Dokumenty;
-using Nornelia.MoneyErp.RestApi.ClientV2.Models.S5DbModel.Model.Parameters;
 using Microsoft.Kiota.Abstractions;
 using Microsoft.Kiota.Abstractions.Extensions;
 using Microsoft.Kiota.Abstractions.Serialization;
