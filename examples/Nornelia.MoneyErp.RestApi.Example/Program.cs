@@ -62,6 +62,6 @@ var invoiceId = invoice!.Data![0]!.Value.ToString();
 Console.WriteLine($"Created invoice: {invoiceId}");
 using var report = await v2.IssuedInvoice[invoiceId].Report["invoice-default"].GetAsync();
 using var reader = new StreamReader(report!);
-Console.WriteLine("Report:");
+Console.WriteLine("Report \"invoice-default\" of the invoice:");
 Console.WriteLine(await reader.ReadToEndAsync());
 return 0;
