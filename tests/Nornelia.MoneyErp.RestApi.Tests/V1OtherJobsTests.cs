@@ -89,19 +89,19 @@ public class V1OtherJobsTests(StandInFixture server) : IClassFixture<StandInFixt
     }
 
     [Fact]
-    public async Task PreparedRequestsAreSentThroughTheClientsAdapter()
+    public async Task PreparedRequestsAreSentAsBuiltThroughTheClientsAdapter()
     {
         await V10.Company.PostAsync([new CompanyInputDto { Nazev = "North" }, new CompanyInputDto { Nazev = "South" }]);
         await V10.Person.PostAsync([new PersonInputDto { Prijmeni = "Novak" }, new PersonInputDto { Prijmeni = "Svoboda" }]);
         await V10.Connection.PostAsync([new ConnectionInputDto { SpojeniCislo = "111" }, new ConnectionInputDto { SpojeniCislo = "222" }]);
 
-        var companies = await V10.Company.GetAsync(V10.Company.ToGetRequestInformation());
-        var persons = await V10.Person.GetAsync(V10.Person.ToGetRequestInformation());
-        var connections = await V10.Connection.GetAsync(V10.Connection.ToGetRequestInformation());
+        var companies = await V10.Company.GetAsync(V10.Company.WithUrl(FirstRowOf("Company")).ToGetRequestInformation());
+        var persons = await V10.Person.GetAsync(V10.Person.WithUrl(FirstRowOf("Person")).ToGetRequestInformation());
+        var connections = await V10.Connection.GetAsync(V10.Connection.WithUrl(FirstRowOf("Connection")).ToGetRequestInformation());
 
-        Assert.Superset(new HashSet<string?> { "North", "South" }, companies!.Data!.Select(company => company.Nazev).ToHashSet());
-        Assert.Equal(["Novak", "Svoboda"], persons!.Data!.Select(person => person.Prijmeni));
-        Assert.Equal(["111", "222"], connections!.Data!.Select(connection => connection.SpojeniCislo));
+        Assert.Single(companies!.Data!);
+        Assert.Equal("Novak", Assert.Single(persons!.Data!).Prijmeni);
+        Assert.Equal("111", Assert.Single(connections!.Data!).SpojeniCislo);
         Assert.Same(adapter, BaseRequestBuilderExtensions.GetRequestAdapter(V10.Person));
     }
 
@@ -122,6 +122,8 @@ public class V1OtherJobsTests(StandInFixture server) : IClassFixture<StandInFixt
         await Assert.ThrowsAsync<ArgumentNullException>(() => V10.ReceivedOrder.RequestTask[1].PutAsync(null!));
         await Assert.ThrowsAsync<ArgumentNullException>(() => V10.Company[Guid.NewGuid().ToString()].UpdateCompany.PutAsync(null!));
     }
+
+    private string FirstRowOf(string entity) => $"{server.BaseUrl}/v1.0/{entity}/0/1";
 
     private static string IdOf(List<Guid?>? storedIds) => storedIds!.Single()!.Value.ToString();
 

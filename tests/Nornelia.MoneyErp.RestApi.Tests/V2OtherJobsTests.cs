@@ -147,20 +147,20 @@ public class V2OtherJobsTests(StandInFixture server) : IClassFixture<StandInFixt
     }
 
     [Fact]
-    public async Task PreparedRequestsAreSentThroughTheClientsAdapter()
+    public async Task PreparedRequestsAreSentAsBuiltThroughTheClientsAdapter()
     {
         await V20.Company.PostAsync([new CompanyInputDto { Nazev = "North" }, new CompanyInputDto { Nazev = "South" }]);
         await V20.Person.PostAsync([new PersonInputDto { Prijmeni = "Novak" }, new PersonInputDto { Prijmeni = "Svoboda" }]);
         await V20.Connection.PostAsync([new ConnectionInputDto { SpojeniCislo = "111" }, new ConnectionInputDto { SpojeniCislo = "222" }]);
 
-        var companies = await V20.Company.GetAsync(V20.Company.ToGetRequestInformation());
-        var persons = await V20.Person.GetAsync(V20.Person.ToGetRequestInformation());
-        var connections = await V20.Connection.GetAsync(V20.Connection.ToGetRequestInformation());
+        var companies = await V20.Company.GetAsync(V20.Company.WithUrl(FirstRowOf("Company")).ToGetRequestInformation());
+        var persons = await V20.Person.GetAsync(V20.Person.WithUrl(FirstRowOf("Person")).ToGetRequestInformation());
+        var connections = await V20.Connection.GetAsync(V20.Connection.WithUrl(FirstRowOf("Connection")).ToGetRequestInformation());
 
-        Assert.Superset(new HashSet<string?> { "North", "South" }, companies!.Data!.Select(company => company.Nazev).ToHashSet());
-        Assert.Equal(["Novak", "Svoboda"], persons.Data!.Select(person => person.Prijmeni));
-        Assert.Equal(["111", "222"], connections!.Data!.Select(connection => connection.SpojeniCislo));
-        Assert.Same(adapter, BaseRequestBuilderExtensions.GetRequestAdapter(V20.Connection));
+        Assert.Single(companies!.Data!);
+        Assert.Equal("Novak", Assert.Single(persons!.Data!).Prijmeni);
+        Assert.Equal("111", Assert.Single(connections!.Data!).SpojeniCislo);
+        Assert.Same(adapter, BaseRequestBuilderExtensions.GetRequestAdapter(V20.Person));
     }
 
     // Error paths
@@ -180,6 +180,8 @@ public class V2OtherJobsTests(StandInFixture server) : IClassFixture<StandInFixt
 
         Assert.Equal(404, error.ResponseStatusCode);
     }
+
+    private string FirstRowOf(string entity) => $"{server.BaseUrl}/v2.0/{entity}/0/1";
 
     private static string IdOf(List<Guid?>? storedIds) => storedIds!.Single()!.Value.ToString();
 
