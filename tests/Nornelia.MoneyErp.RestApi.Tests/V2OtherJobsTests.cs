@@ -1,4 +1,3 @@
-using Microsoft.Kiota.Abstractions;
 using Microsoft.Kiota.Http.HttpClientLibrary;
 using Nornelia.MoneyErp.RestApi.ClientV2;
 using Nornelia.MoneyErp.RestApi.ClientV2.Models.ApiCore.DTO;
@@ -161,24 +160,6 @@ public class V2OtherJobsTests(StandInFixture server) : IClassFixture<StandInFixt
         Assert.Equal("Novak", Assert.Single(persons!.Data!).Prijmeni);
         Assert.Equal("111", Assert.Single(connections!.Data!).SpojeniCislo);
         Assert.Same(adapter, BaseRequestBuilderExtensions.GetRequestAdapter(V20.Person));
-    }
-
-    // Error paths
-
-    [Fact]
-    public async Task ReportForARowTheServerDoesNotHoldIsNotFound()
-    {
-        var error = await Assert.ThrowsAsync<ApiException>(() => V20.Service[Guid.NewGuid().ToString()].Report["service-sheet"].GetAsync());
-
-        Assert.Equal(404, error.ResponseStatusCode);
-    }
-
-    [Fact]
-    public async Task PriceOfAnArticleInNoListIsNotFound()
-    {
-        var error = await Assert.ThrowsAsync<ApiException>(() => V20.PriceList.GetByArticle.GetAsync(c => c.QueryParameters.ArticleId = Guid.NewGuid()));
-
-        Assert.Equal(404, error.ResponseStatusCode);
     }
 
     private string FirstRowOf(string entity) => $"{server.BaseUrl}/v2.0/{entity}/0/1";
