@@ -20,8 +20,7 @@ using Nornelia.MoneyErp.RestApi.ClientV1.V10;
 
 namespace Nornelia.MoneyErp.RestApi.Tests;
 
-// One test per V1 entity: create three items, list them, read a page, read one by ID, modify one,
-// delete one, each through the client against the stand-in.
+// Each test manages one entity through the V1 client against the stand-in (see ManageJob).
 public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture>
 {
     private V10RequestBuilder V10 => new MoneyErpApiV1Client(server.CreateAdapter()).V10;
@@ -30,14 +29,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManageActivities()
     {
         var activities = V10.Activity;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new ActivityInputDto { ID = id, Popis = text },
+            input => input.Popis,
             activity => (activity.ID, activity.Popis),
             async items => (await activities.PostAsync(items))?.Data,
-            async items => (await activities.PutAsync(items))?.Data,
-            async () => await activities.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await activities[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await activities.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await activities[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => activities[id].GetAsync(),
+            async items => (await activities.PutAsync(items))?.Data,
             id => activities[id].DeleteAsync());
     }
 
@@ -45,14 +45,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManageArticles()
     {
         var articles = V10.Article;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new ArticleInputDto { ID = id, Nazev = text },
+            input => input.Nazev,
             article => (article.ID, article.Nazev),
             async items => (await articles.PostAsync(items))?.Data,
-            async items => (await articles.PutAsync(items))?.Data,
-            async () => await articles.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await articles[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await articles.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await articles[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => articles[id].GetAsync(),
+            async items => (await articles.PutAsync(items))?.Data,
             id => articles[id].DeleteAsync());
     }
 
@@ -60,14 +61,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManageBankStatements()
     {
         var statements = V10.BankStatement;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new BankStatementInputDto { ID = id, Nazev = text },
+            input => input.Nazev,
             statement => (statement.ID, statement.Nazev),
             async items => (await statements.PostAsync(items))?.Data,
-            async items => (await statements.PutAsync(items))?.Data,
-            async () => await statements.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await statements[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await statements.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await statements[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => statements[id].GetAsync(),
+            async items => (await statements.PutAsync(items))?.Data,
             id => statements[id].DeleteAsync());
     }
 
@@ -75,14 +77,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManageCentres()
     {
         var centres = V10.Centre;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new CentreInputDto { ID = id, Nazev = text },
+            input => input.Nazev,
             centre => (centre.ID, centre.Nazev),
             async items => (await centres.PostAsync(items))?.Data,
-            async items => (await centres.PutAsync(items))?.Data,
-            async () => await centres.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await centres[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await centres.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await centres[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => centres[id].GetAsync(),
+            async items => (await centres.PutAsync(items))?.Data,
             id => centres[id].DeleteAsync());
     }
 
@@ -90,14 +93,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManageCompanies()
     {
         var companies = V10.Company;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new CompanyInputDto { ID = id, Nazev = text },
+            input => input.Nazev,
             company => (company.ID, company.Nazev),
             async items => (await companies.PostAsync(items))?.Data,
-            async items => (await companies.PutAsync(items))?.Data,
-            async () => await companies.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await companies[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await companies.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await companies[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => companies[id].GetAsync(),
+            async items => (await companies.PutAsync(items))?.Data,
             id => companies[id].DeleteAsync());
     }
 
@@ -106,14 +110,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     {
         // ConnectionInputDto has no ID property, so a modification carries the ID as additional data.
         var connections = V10.Connection;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new ConnectionInputDto { SpojeniCislo = text, AdditionalData = id is null ? new Dictionary<string, object>() : new Dictionary<string, object> { ["ID"] = id } },
+            input => input.SpojeniCislo,
             connection => (connection.ID, connection.SpojeniCislo),
             async items => (await connections.PostAsync(items))?.Data,
-            async items => (await connections.PutAsync(items))?.Data,
-            async () => await connections.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await connections[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await connections.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await connections[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => connections[id].GetAsync(),
+            async items => (await connections.PutAsync(items))?.Data,
             id => connections[id].DeleteAsync());
     }
 
@@ -121,14 +126,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManageIssuedInvoices()
     {
         var invoices = V10.IssuedInvoice;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new IssuedInvoiceInputDto { ID = id, Nazev = text },
+            input => input.Nazev,
             invoice => (invoice.ID, invoice.Nazev),
             async items => (await invoices.PostAsync(items))?.Data,
-            async items => (await invoices.PutAsync(items))?.Data,
-            async () => await invoices.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await invoices[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await invoices.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await invoices[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => invoices[id].GetAsync(),
+            async items => (await invoices.PutAsync(items))?.Data,
             id => invoices[id].DeleteAsync());
     }
 
@@ -136,14 +142,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManageIssuedOrders()
     {
         var orders = V10.IssuedOrder;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new IssuedOrderInputDto { ID = id, Nazev = text },
+            input => input.Nazev,
             order => (order.ID, order.Nazev),
             async items => (await orders.PostAsync(items))?.Data,
-            async items => (await orders.PutAsync(items))?.Data,
-            async () => await orders.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await orders[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await orders.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await orders[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => orders[id].GetAsync(),
+            async items => (await orders.PutAsync(items))?.Data,
             id => orders[id].DeleteAsync());
     }
 
@@ -151,14 +158,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManageJobOrders()
     {
         var jobOrders = V10.JobOrder;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new JobOrderInputDto { ID = id, Nazev = text },
+            input => input.Nazev,
             jobOrder => (jobOrder.ID, jobOrder.Nazev),
             async items => (await jobOrders.PostAsync(items))?.Data,
-            async items => (await jobOrders.PutAsync(items))?.Data,
-            async () => await jobOrders.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await jobOrders[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await jobOrders.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await jobOrders[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => jobOrders[id].GetAsync(),
+            async items => (await jobOrders.PutAsync(items))?.Data,
             id => jobOrders[id].DeleteAsync());
     }
 
@@ -166,14 +174,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManageOperations()
     {
         var operations = V10.Operation;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new OperationInputDto { ID = id, Nazev = text },
+            input => input.Nazev,
             operation => (operation.ID, operation.Nazev),
             async items => (await operations.PostAsync(items))?.Data,
-            async items => (await operations.PutAsync(items))?.Data,
-            async () => await operations.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await operations[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await operations.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await operations[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => operations[id].GetAsync(),
+            async items => (await operations.PutAsync(items))?.Data,
             id => operations[id].DeleteAsync());
     }
 
@@ -181,14 +190,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManagePersons()
     {
         var persons = V10.Person;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new PersonInputDto { ID = id, Nazev = text },
+            input => input.Nazev,
             person => (person.ID, person.Nazev),
             async items => (await persons.PostAsync(items))?.Data,
-            async items => (await persons.PutAsync(items))?.Data,
-            async () => await persons.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await persons[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await persons.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await persons[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => persons[id].GetAsync(),
+            async items => (await persons.PutAsync(items))?.Data,
             id => persons[id].DeleteAsync());
     }
 
@@ -196,14 +206,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManagePrepaymentInvoices()
     {
         var invoices = V10.PrepaymentInvoice;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new PrepaymentInvoiceInputDto { ID = id, Nazev = text },
+            input => input.Nazev,
             invoice => (invoice.ID, invoice.Nazev),
             async items => (await invoices.PostAsync(items))?.Data,
-            async items => (await invoices.PutAsync(items))?.Data,
-            async () => await invoices.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await invoices[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await invoices.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await invoices[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => invoices[id].GetAsync(),
+            async items => (await invoices.PutAsync(items))?.Data,
             id => invoices[id].DeleteAsync());
     }
 
@@ -211,14 +222,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManagePrepaymentIssuedInvoices()
     {
         var invoices = V10.PrepaymentIssuedInvoice;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new PrepaymentIssuedInvoiceInputDto { ID = id, Nazev = text },
+            input => input.Nazev,
             invoice => (invoice.ID, invoice.Nazev),
             async items => (await invoices.PostAsync(items))?.Data,
-            async items => (await invoices.PutAsync(items))?.Data,
-            async () => await invoices.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await invoices[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await invoices.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await invoices[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => invoices[id].GetAsync(),
+            async items => (await invoices.PutAsync(items))?.Data,
             id => invoices[id].DeleteAsync());
     }
 
@@ -226,14 +238,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManageReceivedInvoices()
     {
         var invoices = V10.ReceivedInvoice;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new ReceivedInvoiceInputDto { ID = id, Nazev = text },
+            input => input.Nazev,
             invoice => (invoice.ID, invoice.Nazev),
             async items => (await invoices.PostAsync(items))?.Data,
-            async items => (await invoices.PutAsync(items))?.Data,
-            async () => await invoices.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await invoices[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await invoices.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await invoices[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => invoices[id].GetAsync(),
+            async items => (await invoices.PutAsync(items))?.Data,
             id => invoices[id].DeleteAsync());
     }
 
@@ -241,14 +254,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManageReceivedOrders()
     {
         var orders = V10.ReceivedOrder;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new ReceivedOrderInputDto { ID = id, Nazev = text },
+            input => input.Nazev,
             order => (order.ID, order.Nazev),
             async items => (await orders.PostAsync(items))?.Data,
-            async items => (await orders.PutAsync(items))?.Data,
-            async () => await orders.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await orders[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await orders.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await orders[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => orders[id].GetAsync(),
+            async items => (await orders.PutAsync(items))?.Data,
             id => orders[id].DeleteAsync());
     }
 
@@ -256,14 +270,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManageStaff()
     {
         var staff = V10.Staff;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new StaffInputDto { ID = id, PrijmeniJmeno = text },
+            input => input.PrijmeniJmeno,
             member => (member.ID, member.PrijmeniJmeno),
             async items => (await staff.PostAsync(items))?.Data,
-            async items => (await staff.PutAsync(items))?.Data,
-            async () => await staff.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await staff[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await staff.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await staff[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => staff[id].GetAsync(),
+            async items => (await staff.PutAsync(items))?.Data,
             id => staff[id].DeleteAsync());
     }
 
@@ -271,49 +286,15 @@ public class V1EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public async Task ManageTypesOfActivity()
     {
         var types = V10.TypeOfActivity;
-        await ManageAsync(
+        await ManageJob.RunAsync(
             (id, text) => new TypeOfActivityInputDto { ID = id, Nazev = text },
+            input => input.Nazev,
             type => (type.ID, type.Nazev),
             async items => (await types.PostAsync(items))?.Data,
-            async items => (await types.PutAsync(items))?.Data,
-            async () => await types.GetAsync() is { } all ? (all.Data, all.RowCount) : default,
-            async (from, count) => await types[from][count].GetAsync() is { } page ? (page.Data, page.RowCount) : default,
+            async () => await types.GetAsync() is { } all ? (all.Data, all.RowCount, all.PageCount) : default,
+            async (from, count) => await types[from][count].GetAsync() is { } page ? (page.Data, page.RowCount, page.PageCount) : default,
             id => types[id].GetAsync(),
+            async items => (await types.PutAsync(items))?.Data,
             id => types[id].DeleteAsync());
-    }
-
-    // Runs the whole manage job for one entity. newItem builds an input DTO (ID null when creating),
-    // fields reads the ID and the text field back from an output DTO.
-    private static async Task ManageAsync<TInput, TOutput>(
-        Func<Guid?, string, TInput> newItem,
-        Func<TOutput, (Guid? Id, string? Text)> fields,
-        Func<List<TInput>, Task<List<Guid?>?>> create,
-        Func<List<TInput>, Task<List<Guid?>?>> modify,
-        Func<Task<(List<TOutput>? Data, int? RowCount)>> list,
-        Func<string, int, Task<(List<TOutput>? Data, int? RowCount)>> page,
-        Func<string, Task<TOutput?>> read,
-        Func<string, Task<Guid?>> delete)
-    {
-        var ids = await create([newItem(null, "First"), newItem(null, "Second"), newItem(null, "Third")]);
-        Assert.NotNull(ids);
-        Assert.Equal(3, ids.Distinct().Count());
-
-        var all = await list();
-        Assert.Equal(3, all.RowCount);
-        Assert.Equal([(ids[0], "First"), (ids[1], "Second"), (ids[2], "Third")], all.Data!.Select(fields));
-
-        var rows = await page("1", 2);
-        Assert.Equal(3, rows.RowCount);
-        Assert.Equal([(ids[1], "Second"), (ids[2], "Third")], rows.Data!.Select(fields));
-
-        Assert.Equal((ids[0], "First"), fields((await read($"{ids[0]}"))!));
-
-        Assert.Equal([ids[1]], await modify([newItem(ids[1], "Second, changed")]));
-        Assert.Equal((ids[1], "Second, changed"), fields((await read($"{ids[1]}"))!));
-
-        Assert.Equal(ids[2], await delete($"{ids[2]}"));
-        var left = await list();
-        Assert.Equal(2, left.RowCount);
-        Assert.DoesNotContain(ids[2], left.Data!.Select(item => fields(item).Id));
     }
 }

@@ -22,8 +22,7 @@ using Nornelia.MoneyErp.RestApi.ClientV2.V20;
 
 namespace Nornelia.MoneyErp.RestApi.Tests;
 
-// Each test manages one entity through the V2 client against the stand-in: it creates two items,
-// lists them, reads a page, reads one by ID, modifies it, reads it back and deletes the other.
+// Each test manages one entity through the V2 client against the stand-in (see ManageJob).
 public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture>
 {
     private V20RequestBuilder Client => new MoneyErpApiV2Client(server.CreateAdapter()).V20;
@@ -32,7 +31,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesActivity()
     {
         var activities = Client.Activity;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new ActivityInputDto { ID = id, Popis = text, Poznamka = $"{text} poznamka" },
             input => (input.Popis, input.Poznamka),
             output => (output.ID, (output.Popis, output.Poznamka)),
@@ -48,7 +47,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesArticle()
     {
         var articles = Client.Article;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new ArticleInputDto { ID = id, Kod = text, Nazev = $"{text} nazev" },
             input => (input.Kod, input.Nazev),
             output => (output.ID, (output.Kod, output.Nazev)),
@@ -64,7 +63,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesBankStatement()
     {
         var statements = Client.BankStatement;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new BankStatementInputDto { ID = id, CisloDokladu = text, Nazev = $"{text} nazev" },
             input => (input.CisloDokladu, input.Nazev),
             output => (output.ID, (output.CisloDokladu, output.Nazev)),
@@ -80,7 +79,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesCentre()
     {
         var centres = Client.Centre;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new CentreInputDto { ID = id, Kod = text, Nazev = $"{text} nazev" },
             input => (input.Kod, input.Nazev),
             output => (output.ID, (output.Kod, output.Nazev)),
@@ -96,7 +95,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesCompany()
     {
         var companies = Client.Company;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new CompanyInputDto { ID = id, Kod = text, Nazev = $"{text} nazev" },
             input => (input.Kod, input.Nazev),
             output => (output.ID, (output.Kod, output.Nazev)),
@@ -114,7 +113,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
         // The connection input has no ID property, so a modification carries the ID as additional data.
         var connections = Client.Connection;
         var companyId = Guid.NewGuid();
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new ConnectionInputDto
             {
                 SpojeniCislo = text,
@@ -135,7 +134,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesIssuedInvoice()
     {
         var invoices = Client.IssuedInvoice;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new IssuedInvoiceInputDto { ID = id, CisloDokladu = text, Nazev = $"{text} nazev" },
             input => (input.CisloDokladu, input.Nazev),
             output => (output.ID, (output.CisloDokladu, output.Nazev)),
@@ -151,7 +150,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesIssuedOrder()
     {
         var orders = Client.IssuedOrder;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new IssuedOrderInputDto { ID = id, CisloDokladu = text, Nazev = $"{text} nazev" },
             input => (input.CisloDokladu, input.Nazev),
             output => (output.ID, (output.CisloDokladu, output.Nazev)),
@@ -167,7 +166,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesJobOrder()
     {
         var jobOrders = Client.JobOrder;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new JobOrderInputDto { ID = id, Kod = text, Nazev = $"{text} nazev" },
             input => (input.Kod, input.Nazev),
             output => (output.ID, (output.Kod, output.Nazev)),
@@ -183,7 +182,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesOperation()
     {
         var operations = Client.Operation;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new OperationInputDto { ID = id, Kod = text, Nazev = $"{text} nazev" },
             input => (input.Kod, input.Nazev),
             output => (output.ID, (output.Kod, output.Nazev)),
@@ -199,7 +198,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesPerson()
     {
         var people = Client.Person;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new PersonInputDto { ID = id, Prijmeni = text, Jmeno = $"{text} jmeno" },
             input => (input.Prijmeni, input.Jmeno),
             output => (output.ID, (output.Prijmeni, output.Jmeno)),
@@ -215,7 +214,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesPrepaymentInvoice()
     {
         var invoices = Client.PrepaymentInvoice;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new PrepaymentInvoiceInputDto { ID = id, CisloDokladu = text, Nazev = $"{text} nazev" },
             input => (input.CisloDokladu, input.Nazev),
             output => (output.ID, (output.CisloDokladu, output.Nazev)),
@@ -231,7 +230,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesPrepaymentIssuedInvoice()
     {
         var invoices = Client.PrepaymentIssuedInvoice;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new PrepaymentIssuedInvoiceInputDto { ID = id, CisloDokladu = text, Nazev = $"{text} nazev" },
             input => (input.CisloDokladu, input.Nazev),
             output => (output.ID, (output.CisloDokladu, output.Nazev)),
@@ -247,7 +246,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesReceivedInvoice()
     {
         var invoices = Client.ReceivedInvoice;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new ReceivedInvoiceInputDto { ID = id, CisloDokladu = text, Nazev = $"{text} nazev" },
             input => (input.CisloDokladu, input.Nazev),
             output => (output.ID, (output.CisloDokladu, output.Nazev)),
@@ -263,7 +262,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesReceivedOrder()
     {
         var orders = Client.ReceivedOrder;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new ReceivedOrderInputDto { ID = id, CisloDokladu = text, Nazev = $"{text} nazev" },
             input => (input.CisloDokladu, input.Nazev),
             output => (output.ID, (output.CisloDokladu, output.Nazev)),
@@ -279,7 +278,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesStaff()
     {
         var staff = Client.Staff;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new StaffInputDto { ID = id, OsCislo = text, Poznamka = $"{text} poznamka" },
             input => (input.OsCislo, input.Poznamka),
             output => (output.ID, (output.OsCislo, output.Poznamka)),
@@ -295,7 +294,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesTypeOfActivity()
     {
         var types = Client.TypeOfActivity;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new TypeOfActivityInputDto { ID = id, Kod = text, Nazev = $"{text} nazev" },
             input => (input.Kod, input.Nazev),
             output => (output.ID, (output.Kod, output.Nazev)),
@@ -311,7 +310,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesPriceList()
     {
         var priceLists = Client.PriceList;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new PriceListInputDto { ID = id, Kod = text, Nazev = $"{text} nazev" },
             input => (input.Kod, input.Nazev),
             output => (output.ID, (output.Kod, output.Nazev)),
@@ -327,7 +326,7 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
     public Task ManagesService()
     {
         var services = Client.Service;
-        return ManageAsync(
+        return ManageJob.RunAsync(
             (id, text) => new ServiceInputDto { ID = id, CisloDokladu = text, Nazev = $"{text} nazev" },
             input => (input.CisloDokladu, input.Nazev),
             output => (output.ID, (output.CisloDokladu, output.Nazev)),
@@ -337,49 +336,5 @@ public class V2EntityTests(StandInFixture server) : IClassFixture<StandInFixture
             id => services[id].GetAsync(),
             async items => (await services.PutAsync(items))?.Data,
             id => services[id].DeleteAsync());
-    }
-
-    // input builds an input DTO from an ID (null when creating) and a text; sent and received pick
-    // the same fields from the input and the output DTO, so a field written under one wire name and
-    // read under another shows up as a difference. The other delegates are the builder calls.
-    private static async Task ManageAsync<TIn, TOut, TFields>(
-        Func<Guid?, string, TIn> input,
-        Func<TIn, TFields> sent,
-        Func<TOut, (Guid? ID, TFields Fields)> received,
-        Func<List<TIn>, Task<List<Guid?>?>> create,
-        Func<Task<(List<TOut>? Data, int? RowCount, int? PageCount)>> list,
-        Func<string, int, Task<(List<TOut>? Data, int? RowCount, int? PageCount)>> page,
-        Func<string, Task<TOut?>> read,
-        Func<List<TIn>, Task<List<Guid?>?>> modify,
-        Func<string, Task<Guid?>> delete)
-    {
-        var first = input(null, "First");
-        var second = input(null, "Second");
-        var ids = await create([first, second]);
-        Assert.NotNull(ids);
-        Assert.Equal(2, ids.Distinct().Count(id => id is not null));
-
-        var all = await list();
-        Assert.Equal(ids, all.Data?.Select(item => received(item).ID));
-        Assert.Equal(2, all.RowCount);
-        Assert.Equal(1, all.PageCount);
-
-        var secondPage = await page("1", 1);
-        Assert.Equal([ids[1]], secondPage.Data?.Select(item => received(item).ID));
-        Assert.Equal(2, secondPage.RowCount);
-        Assert.Equal(2, secondPage.PageCount);
-
-        var stored = await read(ids[0].ToString()!);
-        Assert.NotNull(stored);
-        Assert.Equal((ids[0], sent(first)), received(stored));
-
-        var changed = input(ids[0], "First changed");
-        Assert.Equal([ids[0]], await modify([changed]));
-        var modified = await read(ids[0].ToString()!);
-        Assert.NotNull(modified);
-        Assert.Equal((ids[0], sent(changed)), received(modified));
-
-        Assert.Equal(ids[1], await delete(ids[1].ToString()!));
-        Assert.Equal([ids[0]], (await list()).Data?.Select(item => received(item).ID));
     }
 }
