@@ -12,6 +12,7 @@ using Nornelia.MoneyErp.RestApi.ClientV1.Models.ApiCore.Services.PrepaymentIssue
 using Nornelia.MoneyErp.RestApi.ClientV1.Models.ApiCore.Services.ReceivedInvoice;
 using Nornelia.MoneyErp.RestApi.ClientV1.V10;
 using Nornelia.MoneyErp.RestApi.Extensions;
+using static Nornelia.MoneyErp.RestApi.Tests.JobResults;
 
 namespace Nornelia.MoneyErp.RestApi.Tests;
 
@@ -124,20 +125,4 @@ public class V1OtherJobsTests(StandInFixture server) : IClassFixture<StandInFixt
     }
 
     private string FirstRowOf(string entity) => $"{server.BaseUrl}/v1.0/{entity}/0/1";
-
-    private static string IdOf(List<Guid?>? storedIds) => storedIds!.Single()!.Value.ToString();
-
-    private static async Task<string> ReadText(Stream? file)
-    {
-        Assert.NotNull(file);
-        using var reader = new StreamReader(file);
-        return await reader.ReadToEndAsync();
-    }
-
-    private static void AssertDocument(string document, string documentNumber, string reportId, Guid design)
-    {
-        Assert.Contains(documentNumber, document);
-        Assert.Contains(reportId, document);
-        Assert.Contains(design.ToString(), document);
-    }
 }

@@ -13,6 +13,7 @@ using Nornelia.MoneyErp.RestApi.ClientV2.Models.ApiCore.Services.ReceivedInvoice
 using Nornelia.MoneyErp.RestApi.ClientV2.Models.ApiCore.Services.Service;
 using Nornelia.MoneyErp.RestApi.ClientV2.V20;
 using Nornelia.MoneyErp.RestApi.Extensions;
+using static Nornelia.MoneyErp.RestApi.Tests.JobResults;
 
 namespace Nornelia.MoneyErp.RestApi.Tests;
 
@@ -163,20 +164,4 @@ public class V2OtherJobsTests(StandInFixture server) : IClassFixture<StandInFixt
     }
 
     private string FirstRowOf(string entity) => $"{server.BaseUrl}/v2.0/{entity}/0/1";
-
-    private static string IdOf(List<Guid?>? storedIds) => storedIds!.Single()!.Value.ToString();
-
-    private static async Task<string> ReadText(Stream? file)
-    {
-        Assert.NotNull(file);
-        using var reader = new StreamReader(file);
-        return await reader.ReadToEndAsync();
-    }
-
-    private static void AssertDocument(string document, string rowText, string reportId, Guid design)
-    {
-        Assert.Contains(rowText, document);
-        Assert.Contains(reportId, document);
-        Assert.Contains(design.ToString(), document);
-    }
 }
