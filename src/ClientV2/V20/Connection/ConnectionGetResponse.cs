@@ -72,7 +72,7 @@ namespace Nornelia.MoneyErp.RestApi.ClientV2.V20.Connection {
             // or null, the list stays null.
             return new Dictionary<string, Action<IParseNode>>
             {
-                {"Data", n => { Data = n.GetCollectionOfObjectValues<global::Nornelia.MoneyErp.RestApi.ClientV2.Models.ApiCore.Services.Connection.ConnectionOutputDto>((pn) => { var val = global::Nornelia.MoneyErp.RestApi.ClientV2.Models.ApiCore.Services.Connection.ConnectionOutputDto.CreateFromDiscriminatorValue(pn); return val; })?.AsList(); } },
+                {"Data", n => { Data = n.GetCollectionOfObjectValues<global::Nornelia.MoneyErp.RestApi.ClientV2.Models.ApiCore.Services.Connection.ConnectionOutputDto>(global::Nornelia.MoneyErp.RestApi.ClientV2.Models.ApiCore.Services.Connection.ConnectionOutputDto.CreateFromDiscriminatorValue)?.AsList(); } },
                 {"Message", n => { Message = n.GetStringValue(); } },
                 {"PageCount", n => { PageCount = n.GetIntValue(); } },
                 {"RowCount", n => { RowCount = n.GetIntValue(); } },

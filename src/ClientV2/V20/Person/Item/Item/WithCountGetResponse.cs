@@ -71,7 +71,7 @@ namespace Nornelia.MoneyErp.RestApi.ClientV2.V20.Person.Item.Item {
             // absent the list stays null, while an empty JSON array gives an empty list.
             return new Dictionary<string, Action<IParseNode>>
             {
-                {"Data", n => { Data = n.GetCollectionOfObjectValues<global::Nornelia.MoneyErp.RestApi.ClientV2.Models.ApiCore.Services.Person.PersonOutputDto>((pn) => { var val = global::Nornelia.MoneyErp.RestApi.ClientV2.Models.ApiCore.Services.Person.PersonOutputDto.CreateFromDiscriminatorValue(pn); return val; })?.AsList(); } },
+                {"Data", n => { Data = n.GetCollectionOfObjectValues<global::Nornelia.MoneyErp.RestApi.ClientV2.Models.ApiCore.Services.Person.PersonOutputDto>(global::Nornelia.MoneyErp.RestApi.ClientV2.Models.ApiCore.Services.Person.PersonOutputDto.CreateFromDiscriminatorValue)?.AsList(); } },
                 {"Message", n => { Message = n.GetStringValue(); } },
                 {"PageCount", n => { PageCount = n.GetIntValue(); } },
                 {"RowCount", n => { RowCount = n.GetIntValue(); } },
